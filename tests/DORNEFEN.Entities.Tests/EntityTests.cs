@@ -1,5 +1,4 @@
 using System.ComponentModel;
-using DORNEFEN.Entities;
 using DORNEFEN.Entities.Views;
 
 namespace DORNEFEN.Entities.Tests;
