@@ -79,10 +79,9 @@ public class Terminal
     public string Orderbevestigingslayout { get; set; } = "Bestelling";
     public string DefaultDocument { get; set; } = "2";
     /// <summary>
-    /// Landcode defaults to "NL " with a trailing space; comparisons against "NL" must trim it or
-    /// they will not match.
+    /// Landcode defaults to "NL".
     /// </summary>
-    public string Landcode { get; set; } = "NL ";
+    public string Landcode { get; set; } = "NL";
     /// <summary>
     /// Several behaviour flags default to true, so a new terminal starts active with cent input,
     /// master data entry, stock tracking and the other switches below turned on.

@@ -22,6 +22,8 @@ public class EntityTests
         Assert.Equal(1m, regel.Aantal);
         Assert.Equal(1m, regel.Inhoud);
         Assert.Equal(-1, regel.OREtiket);
+
+        Assert.Equal("NL", new Terminal().Landcode);
     }
 
     [Fact]
